@@ -4,6 +4,979 @@ using UnityEngine;
 public partial class helperMinion : uScriptLogic
 {
 
+    private string property_text_Detox_ScriptEditor_Parameter_text_22_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_22_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_22;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_27_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_29_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_29_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_29;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_34_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_34_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_34;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_38_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_38_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_38;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_46_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_46_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_46;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_50_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_50_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_50;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_58_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_58_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_58;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_65_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_65_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_65;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_74_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_74_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_74;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_75_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_75_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_75;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_84_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_84_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_84;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_87_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_87_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_87;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_100_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_100_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_100;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_102_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_102_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_102;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_109_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_109_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_109;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_114_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_114_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_114;
+        }
+    }
+
+    private string property_text_Detox_ScriptEditor_Parameter_text_119_Get_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.text;
+        }
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_119_Set_Refresh()
+    {
+        UnityEngine.UI.Text var_uScriptProperty = null;
+        if (this.speachBox != null)
+        {
+            var_uScriptProperty = speachBox.GetComponent<UnityEngine.UI.Text>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.text = this.property_text_Detox_ScriptEditor_Parameter_text_119;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_131_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_131_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.SpeachBubble != null)
+        {
+            var_uScriptProperty = SpeachBubble.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_131;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_136_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow1 != null)
+        {
+            var_uScriptProperty = mArrow1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_136_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow1 != null)
+        {
+            var_uScriptProperty = mArrow1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_136;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_140_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows1 != null)
+        {
+            var_uScriptProperty = rArrows1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_140_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows1 != null)
+        {
+            var_uScriptProperty = rArrows1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_140;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_147_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows1 != null)
+        {
+            var_uScriptProperty = rArrows1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_147_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows1 != null)
+        {
+            var_uScriptProperty = rArrows1.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_147;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_153_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows2 != null)
+        {
+            var_uScriptProperty = rArrows2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_153_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows2 != null)
+        {
+            var_uScriptProperty = rArrows2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_153;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_154_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows3 != null)
+        {
+            var_uScriptProperty = rArrows3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_154_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows3 != null)
+        {
+            var_uScriptProperty = rArrows3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_154;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_155_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows4 != null)
+        {
+            var_uScriptProperty = rArrows4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_155_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows4 != null)
+        {
+            var_uScriptProperty = rArrows4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_155;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_156_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows5 != null)
+        {
+            var_uScriptProperty = rArrows5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_156_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows5 != null)
+        {
+            var_uScriptProperty = rArrows5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_156;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_157_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows2 != null)
+        {
+            var_uScriptProperty = rArrows2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_157_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows2 != null)
+        {
+            var_uScriptProperty = rArrows2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_157;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_158_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows3 != null)
+        {
+            var_uScriptProperty = rArrows3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_158_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows3 != null)
+        {
+            var_uScriptProperty = rArrows3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_158;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_159_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows4 != null)
+        {
+            var_uScriptProperty = rArrows4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_159_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows4 != null)
+        {
+            var_uScriptProperty = rArrows4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_159;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_160_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows5 != null)
+        {
+            var_uScriptProperty = rArrows5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_160_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.rArrows5 != null)
+        {
+            var_uScriptProperty = rArrows5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_160;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_166_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow2 != null)
+        {
+            var_uScriptProperty = mArrow2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_166_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow2 != null)
+        {
+            var_uScriptProperty = mArrow2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_166;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_167_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow3 != null)
+        {
+            var_uScriptProperty = mArrow3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_167_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow3 != null)
+        {
+            var_uScriptProperty = mArrow3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_167;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_168_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow4 != null)
+        {
+            var_uScriptProperty = mArrow4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_168_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow4 != null)
+        {
+            var_uScriptProperty = mArrow4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_168;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_169_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow5 != null)
+        {
+            var_uScriptProperty = mArrow5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_169_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow5 != null)
+        {
+            var_uScriptProperty = mArrow5.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_169;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_172_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow2 != null)
+        {
+            var_uScriptProperty = mArrow2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_172_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow2 != null)
+        {
+            var_uScriptProperty = mArrow2.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_172;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_174_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow3 != null)
+        {
+            var_uScriptProperty = mArrow3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
+    private void property_color_Detox_ScriptEditor_Parameter_color_174_Set_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow3 != null)
+        {
+            var_uScriptProperty = mArrow3.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            var_uScriptProperty.color = this.property_color_Detox_ScriptEditor_Parameter_color_174;
+        }
+    }
+
+    private UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_175_Get_Refresh()
+    {
+        SpriteRenderer var_uScriptProperty = null;
+        if (this.mArrow4 != null)
+        {
+            var_uScriptProperty = mArrow4.GetComponent<SpriteRenderer>();
+        }
+        if (null != var_uScriptProperty)
+        {
+            return var_uScriptProperty.color;
+        }
+        return Color.black;
+    }
+
     /// <summary>
     /// Each getter and setter fetches the SpriteRenderer again on every call. With no arrow object
     /// or no SpriteRenderer, the setter does nothing.

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 
 
-[System.Serializable,FriendlyNameAttribute("Untitled", ""), NodePath("Graphs")]
 public partial class helperMinion : uScriptLogic
 {
     private void Relay_In_92()

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Resource : MonoBehaviour
+{
+    public int stockpile;
+}
