@@ -5,8 +5,8 @@ public partial class helperMinion : uScriptLogic
 {
     /// <summary>
     /// Sends every graph variable and watched property to the master component so the editor can
-    /// show current values. It is only called from CheckDebugBreak when a new break is entered, not
-    /// every frame. Each named variable is sent twice: once under the "helperMinion.uscript:" name
+    /// show current values. It is called every frame from Update, and from CheckDebugBreak when a
+    /// new break is entered. Each named variable is sent twice: once under the "helperMinion.uscript:" name
     /// key and once under its node guid. Both entries must be kept, and if a variable is renamed or
     /// removed its key must change with it. The calls do not depend on one another, so their order
     /// does not matter.
