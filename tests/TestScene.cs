@@ -79,7 +79,7 @@ public sealed class TestScene : IDisposable
     }
 
     // Runs frames until the graph clears IntroNeeded, calling check after each one.
-    public int RunTutorial(Action check)
+    public void RunTutorial(Action check)
     {
         int frames = 0;
         while (Graph.IntroNeeded)
@@ -88,7 +88,6 @@ public sealed class TestScene : IDisposable
             Frame();
             check();
         }
-        return frames;
     }
 
     private static void Send(string message, IEnumerable<GameObject> objects)
