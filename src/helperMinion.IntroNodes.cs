@@ -6,7 +6,6 @@ public partial class helperMinion : uScriptLogic
 // Compare Float 1bd9224d-022d-48d3-b69d-a027eb728767
 private void Relay_In_42()
 {
-// ROUTING - BranchOnFloat
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       // CheckDebugBreak can pause here and later resume through the ContinueExecution delegate,
@@ -37,7 +36,6 @@ private void Relay_In_42()
 // Set Color 9e380dc2-5b04-4295-83aa-df806f4f83fc
 private void Relay_In_44()
 {
-// ROUTING - SetColor
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       // A paused node resumes by re-entering itself. The step counter is therefore charged again
@@ -65,7 +63,6 @@ private void Relay_In_44()
 // Set String 6e7a1647-61da-4407-8b00-f29a38c0e425
 private void Relay_In_48()
 {
-// ROUTING - SetString
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "6e7a1647-61da-4407-8b00-f29a38c0e425", "Set_String", new ContinueExecution( this.Relay_In_48 ) ) )
@@ -90,7 +87,6 @@ private void Relay_In_48()
 // Compare Float c2d6d702-09cc-4b7b-ac2d-1a19d21b327e
 private void Relay_In_52()
 {
-// ROUTING - BranchOnFloat
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "c2d6d702-09cc-4b7b-ac2d-1a19d21b327e", "Compare_Float", new ContinueExecution( this.Relay_In_52 ) ) )
@@ -113,7 +109,6 @@ private void Relay_In_52()
 // Stopwatch d26106ad-3498-4089-96a0-3368be8b32a0
 private void Relay_StartTimer_53()
 {
-// ROUTING - StartTimer
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       // Each stopwatch entry registers its own method as the resume target. Resuming repeats the
@@ -207,7 +202,6 @@ private void Relay_CheckTime_53()
 // Set Bool 6685683e-b070-40b3-8108-31acb792c522
 private void Relay_True_55()
 {
-// ROUTING - SetBool
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "6685683e-b070-40b3-8108-31acb792c522", "Set_Bool", new ContinueExecution( this.Relay_True_55 ) ) )
@@ -249,7 +243,6 @@ private void Relay_False_55()
 // Set Bool 0bace4e1-e3cf-4afd-b1be-f67b2661fe6f
 private void Relay_True_56()
 {
-// ROUTING - SetBool
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "0bace4e1-e3cf-4afd-b1be-f67b2661fe6f", "Set_Bool", new ContinueExecution( this.Relay_True_56 ) ) )
@@ -293,7 +286,6 @@ private void Relay_False_56()
 // Set String 3884a3e8-2eb5-4742-afd8-d44535be901e
 private void Relay_In_61()
 {
-// ROUTING - SetString
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "3884a3e8-2eb5-4742-afd8-d44535be901e", "Set_String", new ContinueExecution( this.Relay_In_61 ) ) )
@@ -321,7 +313,6 @@ private void Relay_In_61()
 // Set String c0793fe2-448f-493c-bf4e-7998ddaa9b29
 private void Relay_In_62()
 {
-// ROUTING - SetString
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "c0793fe2-448f-493c-bf4e-7998ddaa9b29", "Set_String", new ContinueExecution( this.Relay_In_62 ) ) )
@@ -344,7 +335,6 @@ private void Relay_In_62()
 // Set Color 512d53ac-5c95-4fda-abd4-e07548122fd6
 private void Relay_In_63()
 {
-// ROUTING - SetColor
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "512d53ac-5c95-4fda-abd4-e07548122fd6", "Set_Color", new ContinueExecution( this.Relay_In_63 ) ) )
@@ -367,7 +357,6 @@ private void Relay_In_63()
 // Compare Float b33c9b39-40b8-4deb-a9db-be8935b76a64
 private void Relay_In_71()
 {
-// ROUTING - BranchOnFloat
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "b33c9b39-40b8-4deb-a9db-be8935b76a64", "Compare_Float", new ContinueExecution( this.Relay_In_71 ) ) )
@@ -391,7 +380,6 @@ private void Relay_In_71()
 // Set Color b2f76aac-a797-40f2-9b73-a67e4a109c61
 private void Relay_In_73()
 {
-// ROUTING - SetColor
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "b2f76aac-a797-40f2-9b73-a67e4a109c61", "Set_Color", new ContinueExecution( this.Relay_In_73 ) ) )
@@ -413,7 +401,6 @@ private void Relay_In_73()
 // Set Bool 1ef55728-a78d-423c-8833-d08f76c96abd
 private void Relay_True_76()
 {
-// ROUTING - SetBool
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "1ef55728-a78d-423c-8833-d08f76c96abd", "Set_Bool", new ContinueExecution( this.Relay_True_76 ) ) )
@@ -456,7 +443,6 @@ private void Relay_False_76()
 // Set Bool 001b2989-42b1-4338-a92c-27e910775e64
 private void Relay_True_78()
 {
-// ROUTING - SetBool
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "001b2989-42b1-4338-a92c-27e910775e64", "Set_Bool", new ContinueExecution( this.Relay_True_78 ) ) )
@@ -498,7 +484,6 @@ private void Relay_False_78()
 // Stopwatch aa8a783d-5e83-4fcf-a3a3-abf567f78b5a
 private void Relay_StartTimer_79()
 {
-// ROUTING - StartTimer
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "aa8a783d-5e83-4fcf-a3a3-abf567f78b5a", "Stopwatch", new ContinueExecution( this.Relay_StartTimer_79 ) ) )
@@ -578,7 +563,6 @@ private void Relay_CheckTime_79()
 // Set Color eec171af-4a03-4cf9-aaeb-b7d7198e24b2
 private void Relay_In_81()
 {
-// ROUTING - SetColor
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "eec171af-4a03-4cf9-aaeb-b7d7198e24b2", "Set_Color", new ContinueExecution( this.Relay_In_81 ) ) )
@@ -601,7 +585,6 @@ private void Relay_In_81()
 // Stopwatch 28cea64b-a16c-4b54-b59f-69efc83be34f
 private void Relay_StartTimer_83()
 {
-// ROUTING - StartTimer
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "28cea64b-a16c-4b54-b59f-69efc83be34f", "Stopwatch", new ContinueExecution( this.Relay_StartTimer_83 ) ) )
@@ -681,7 +664,6 @@ private void Relay_CheckTime_83()
 // Set String 6ac77069-ae1f-4e8a-8b30-67a2f08d890c
 private void Relay_In_90()
 {
-// ROUTING - SetString
    if ( relayCallCount++ < MaxRelayCallCount )
    {
       if ( CheckDebugBreak( "6ac77069-ae1f-4e8a-8b30-67a2f08d890c", "Set_String", new ContinueExecution( this.Relay_In_90 ) ) )
