@@ -1373,10 +1373,10 @@ public partial class helperMinion : uScriptLogic
        // UpdateEditorValues, listener sync and all stopwatch ticks for that frame.
        if (m_ContinueExecution != null )
         {
-            ContinueExecution temp = m_ContinueExecution;
+            ContinueExecution continuation = m_ContinueExecution;
             m_ContinueExecution = null;
             m_Breakpoint = false;
-            temp();
+            continuation();
             return;
         }
         UpdateEditorValues();
